@@ -480,15 +480,11 @@ namespace Agilent.Etms.Drivers.Interfaces
 				throw new Exception(String.Format("Error occured when reading device: {0}. Error message {1}",  VisaAddress, ex.Message), ex);
 			}
 		}
-		/// <summary>
-		/// Convert.ToInt16 throws for replies outside the short range even though the result is an
-		/// int.
-		/// </summary>
 		public void ReadDevice(string command, ref int result)
 		{
 			string strTextResult = "";
 			ReadDevice(command, ref strTextResult);
-			result = Convert.ToInt16(strTextResult);
+			result = Convert.ToInt32(strTextResult);
 		}
 		
 		public void ReadDevice(string command, ref double[] resultArray)
