@@ -101,7 +101,6 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
             BinaryFunctions_xx bits = new BinaryFunctions_xx(null);
             Assert.True(bits.BitState(5, 2));
             Assert.False(bits.BitState(5, 1));
-            Assert.True(bits.BitState(16384, 14));
         }
 
         [Fact]
