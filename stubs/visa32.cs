@@ -179,10 +179,6 @@ namespace Agilent.Etms.Drivers.Interfaces
 			{
 				return ex.SocketErrorCode == SocketError.TimedOut ? VI_ERROR_TMO : VI_ERROR_CONN_LOST;
 			}
-			catch (ObjectDisposedException)
-			{
-				return VI_ERROR_CONN_LOST;
-			}
 			return VI_SUCCESS;
 		}
 
@@ -231,10 +227,6 @@ namespace Agilent.Etms.Drivers.Interfaces
 				}
 			}
 			catch (SocketException)
-			{
-				return VI_ERROR_CONN_LOST;
-			}
-			catch (ObjectDisposedException)
 			{
 				return VI_ERROR_CONN_LOST;
 			}
