@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using Agilent.Apa.MfgTools.MfgUtils;
 using StandInInstrument;
 using Xunit;
 
@@ -160,6 +161,17 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
         }
 
         [Fact]
+        public void ClearDropsAnUnreadReply()
+        {
+            IOSession session = new IOSession(Address);
+            session.Write("DATA?");
+            Assert.Equal(Encoding.ASCII.GetBytes("0"), session.ReadBytes(1));
+            session.Clear();
+            session.Write("*IDN?");
+            Assert.Equal(ScpiInstrument.Identity, session.Read());
+        }
+
+        [Fact]
         public void ScpiLoggingTracesCommandsAndReplies()
         {
             IOSession session = new IOSession(Address);
@@ -174,6 +186,14 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
                 Assert.Contains(Address + "-->*IDN?", trace.Text);
                 Assert.Contains(Address + "<--" + ScpiInstrument.Identity, trace.Text);
             }
+
+            StandAloneVisaIO standAlone = new StandAloneVisaIO(Address);
+            using (TraceCapture trace = new TraceCapture())
+            {
+                standAlone.LogInfo(LogVerbosityEnum.Release, new List<string> { "first", "second" });
+                Assert.Matches("first\\r?\\n.*second", trace.Text);
+            }
+            standAlone.Dispose();
         }
     }
 }
