@@ -114,6 +114,10 @@ namespace StandInInstrument
             catch (ObjectDisposedException)
             {
             }
+            catch (InvalidOperationException)
+            {
+                // stopped between two accepts
+            }
         }
 
         private void Serve(object state)
@@ -121,8 +125,18 @@ namespace StandInInstrument
             TcpClient client = (TcpClient)state;
             try
             {
-                NetworkStream stream = client.GetStream();
-                StreamReader reader = new StreamReader(stream, Encoding.ASCII);
+                NetworkStream stream;
+                StreamReader reader;
+                lock (mClients)
+                {
+                    // Stop closes the clients under this lock; one it has closed is not served
+                    if (!mClients.Contains(client))
+                    {
+                        return;
+                    }
+                    stream = client.GetStream();
+                    reader = new StreamReader(stream, Encoding.ASCII);
+                }
                 string line;
                 while ((line = reader.ReadLine()) != null)
                 {
