@@ -19,9 +19,9 @@ namespace Agilent.Etms.Drivers.Interfaces
         /// <param name="channel"></param>
         public MultiSwBoxChannel(MultiSwBoxCardPosition cardPosition, int channel)
         {
-            int card = 0;
-            // The channel is zero-padded to three digits after the card digit, so card 0 and
-            // channel 5 give "@(0005)".
+            int card = (int)cardPosition;
+            // The channel is zero-padded to three digits after the card digit, so card 3 and
+            // channel 5 give "@(3005)".
             this.channel = String.Format("@({0:d}{1:D3})", card, channel);
         }
 
@@ -32,7 +32,7 @@ namespace Agilent.Etms.Drivers.Interfaces
         /// <param name="channels"></param>
         public MultiSwBoxChannel(MultiSwBoxCardPosition cardPosition, List<int> channels)
         {
-            int card = 0;
+            int card = (int)cardPosition;
 
             System.Text.StringBuilder commandSetToSend = new System.Text.StringBuilder("@(");
             // A null list is treated as empty, which yields "@()".
@@ -41,12 +41,13 @@ namespace Agilent.Etms.Drivers.Interfaces
             foreach (int channel in channels)
                 commandSetToSend.Append(String.Format("{0:d}{1:D3},", card, channel));
 
-            // This drops the comma left after the last channel, so channels 1 and 3 give
-            // "@(0001,0003)". With no channels the last character is "(", so nothing is removed.
+            // This drops the comma left after the last channel, so channels 1 and 3 on card 1 give
+            // "@(1001,1003)". With no channels the last character is "(", so nothing is removed.
             commandSetToSend.Replace(",", "", commandSetToSend.Length - 1, 1);
 
             commandSetToSend.Append(")");
             composedChannels.Add(commandSetToSend.ToString());
+            this.channel = commandSetToSend.ToString();
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -112,6 +113,31 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
             bits.NumberOfBits = 16;
             Assert.Equal(4, bits.NumberOfBits);
             Assert.Throws<IndexOutOfRangeException>(() => bits.BitState(16, 4));
+        }
+    }
+
+    public class MultiSwBoxChannelTests
+    {
+        /// <summary>
+        /// Plays the switch-box driver that derives from the channel builder.
+        /// </summary>
+        private class DriverChannel : MultiSwBoxChannel
+        {
+            public DriverChannel(MultiSwBoxCardPosition cardPosition, int channel) : base(cardPosition, channel)
+            {
+            }
+
+            public DriverChannel(MultiSwBoxCardPosition cardPosition, List<int> channels) : base(cardPosition, channels)
+            {
+            }
+        }
+
+        [Fact]
+        public void ChannelPutsTheCardSlotBeforeEachChannel()
+        {
+            Assert.Equal("@(3005)", new DriverChannel(MultiSwBoxCardPosition.Card3, 5).Channel);
+            Assert.Equal("@(2001,2003,2004)", new DriverChannel(MultiSwBoxCardPosition.Card2, new List<int> { 1, 3, 4 }).Channel);
+            Assert.Equal("@()", new DriverChannel(MultiSwBoxCardPosition.Card2, null).Channel);
         }
     }
 
