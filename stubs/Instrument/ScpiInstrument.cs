@@ -22,6 +22,7 @@ namespace StandInInstrument
         private TcpListener mListener;
         private List<TcpClient> mClients = new List<TcpClient>();
         private Dictionary<string, string> mSettings = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private bool mStopped;
 
         /// <summary>
         /// Starts listening on the loopback port; port 0 takes a free one, which Port then gives.
@@ -49,6 +50,7 @@ namespace StandInInstrument
             mListener.Stop();
             lock (mClients)
             {
+                mStopped = true;
                 foreach (TcpClient client in mClients)
                 {
                     client.Close();
@@ -100,6 +102,12 @@ namespace StandInInstrument
                     TcpClient client = mListener.AcceptTcpClient();
                     lock (mClients)
                     {
+                        if (mStopped)
+                        {
+                            // accepted while Stop ran: it is not served
+                            client.Close();
+                            return;
+                        }
                         mClients.Add(client);
                     }
                     Thread clientThread = new Thread(Serve);
@@ -107,16 +115,9 @@ namespace StandInInstrument
                     clientThread.Start(client);
                 }
             }
-            catch (SocketException)
+            catch (Exception)
             {
-                // the listener was stopped
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (InvalidOperationException)
-            {
-                // stopped between two accepts
+                // the listener was stopped; Mono throws one of several exceptions for it
             }
         }
 
