@@ -351,7 +351,7 @@ namespace Agilent.Etms.Drivers.Interfaces
                 else
                     iAdd = 1;
 
-                currentIndexPosition = stringToSearch.IndexOf(delim, iAdd);
+                currentIndexPosition = iAdd > stringToSearch.Length ? -1 : stringToSearch.IndexOf(delim, iAdd);
 
                 if (currentIndexPosition > 0) intNumOfCols++;
 

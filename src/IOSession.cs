@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Text;
 using System.Threading;
 using Agilent.Apa.MfgTools.MfgShared.TestPlan;
@@ -17,8 +18,8 @@ namespace Agilent.Etms.Drivers.Interfaces
 		/// </summary>
 		public const string IO_CONNECTION_LOST_MSG = "Connection to instrument was lost.";
 		/// <summary>
-		/// Serialises VISA calls in Connect, Disconnect, Write, Read and WriteBytes so two threads
-		/// never share the session at once.
+		/// Serialises VISA calls in Connect, Disconnect, Write, Read and WriteBytes, and a query's
+		/// write and read together, so two threads never share the session at once.
 		/// </summary>
 		private object lockObject = new object();
 		#region properties
@@ -186,10 +187,11 @@ namespace Agilent.Etms.Drivers.Interfaces
 			}
 			catch
 			{
-				// On an exception the handles are closed, but result stays true and mConnected is
-				// left as it was.
+				// On an exception the handles are closed and the connect fails.
 				try {visa32.viClose(mVisaSession);} catch{}
 				try {visa32.viClose(mRMSession);} catch{}
+				mConnected = false;
+				result = false;
 			}
 			finally
 			{
@@ -283,6 +285,11 @@ namespace Agilent.Etms.Drivers.Interfaces
 			y = 0;
 			if (TryGetConnected()) 
 			{
+				// Connect may only now have turned simulation mode on.
+				if (mSimMode)
+				{
+					return;
+				}
 				do 
 				{	
 					try 
@@ -439,10 +446,18 @@ namespace Agilent.Etms.Drivers.Interfaces
 				throw new Exception(string.Format("Can not connect to instrument at {0}", DeviceAddress));
 			}
 
+			// Simulation mode answers "0", as Read does.
+			if (mSimMode)
+			{
+				return Encoding.ASCII.GetBytes("0");
+			}
+
 			// set termination off ? Should we use the termination attribute ? - did not work on a hpib device
 			byte[] byteMsg = new byte[length];
 			visa32.viSetAttribute(mVisaSession, visa32.VI_ATTR_TERMCHAR_EN, 0);
 			int retval = visa32.viRead(mVisaSession, byteMsg, length, out bufferOut);
+			// set terminaton on again (default), before any error is thrown
+			visa32.viSetAttribute(mVisaSession, visa32.VI_ATTR_TERMCHAR_EN, 1);
 
 			if (retval == visa32.VI_ERROR_CONN_LOST) 
 				{
@@ -458,10 +473,8 @@ namespace Agilent.Etms.Drivers.Interfaces
 					throw new Exception("An error occurred during a VISA read.");
 				}
 
-			// set terminaton on again (default)
 			byte[] output = new byte[bufferOut];
 			Array.Copy(byteMsg, output, bufferOut);
-			visa32.viSetAttribute(mVisaSession, visa32.VI_ATTR_TERMCHAR_EN, 1);
 		return output;
 		}
 		public void ReadDevice(ref string result)
@@ -500,7 +513,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 
 			foreach(string item in resultString)
 			{
-				tempValues.Add(Convert.ToDouble(item));
+				tempValues.Add(Convert.ToDouble(item, CultureInfo.InvariantCulture));
 			}
 			resultArray = tempValues.ToArray();
 		}
@@ -508,16 +521,20 @@ namespace Agilent.Etms.Drivers.Interfaces
 		{
 			string strTextResult = "";
 			ReadDevice(command, ref strTextResult);
-			result = Convert.ToDouble(strTextResult);
+			result = Convert.ToDouble(strTextResult, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>
-		/// Sends the query, then reads its reply; both steps log when ScpiLogging is on.
+		/// Sends the query, then reads its reply; both steps log when ScpiLogging is on. Another
+		/// thread's query waits until the reply is read.
 		/// </summary>
 		public void ReadDevice(string command, ref string result)
 		{
-			WriteDevice(command);
-			ReadDevice(ref result);
+			lock (lockObject)
+			{
+				WriteDevice(command);
+				ReadDevice(ref result);
+			}
 		}
 
 		public void ReadDevice(string command, ref List<String> data)
@@ -561,6 +578,11 @@ namespace Agilent.Etms.Drivers.Interfaces
 
 			if (TryGetConnected())
 			{
+				// Connect may only now have turned simulation mode on.
+				if (mSimMode)
+				{
+					return;
+				}
 				try 
 				{
 					Monitor.Enter(lockObject);
@@ -608,12 +630,12 @@ namespace Agilent.Etms.Drivers.Interfaces
 		}
 
 		/// <summary>
-		/// The double is formatted with the current culture, so its decimal separator may not be a
-		/// dot.
+		/// The double is formatted with a dot as its decimal separator, whatever the current
+		/// culture.
 		/// </summary>
 		public void WriteDevice(string command, double value, string units)
 		{
-			WriteDevice(String.Format("{0} {1} {2}", command, value, units));
+			WriteDevice(String.Format(CultureInfo.InvariantCulture, "{0} {1} {2}", command, value, units));
 		}
 
 		/// <summary>

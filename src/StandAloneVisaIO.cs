@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Diagnostics;
+using System.Globalization;
 using Agilent.Apa.MfgTools.MfgUtils;
 
 
@@ -111,7 +112,7 @@ namespace Agilent.Etms.Drivers.Interfaces
         {
             string resultStr = "";
             ReadDevice(command, ref resultStr);
-            result = Convert.ToDouble(resultStr);
+            result = Convert.ToDouble(resultStr, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -127,7 +128,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 
             foreach (string str in stringData)
             {
-                dblData.Add(Convert.ToDouble(str));
+                dblData.Add(Convert.ToDouble(str, CultureInfo.InvariantCulture));
             }
             resultArray = dblData.ToArray();
         }
@@ -157,12 +158,15 @@ namespace Agilent.Etms.Drivers.Interfaces
 
         /// <summary>
         /// Always writes the command before reading, so the command must be a query that produces a
-        /// reply.
+        /// reply. Another thread's query waits until the reply is read.
         /// </summary>
         public void ReadDevice(string command, ref string result)
         {
-            WriteDevice(command);
-            ReadDevice(ref result);
+            lock (IODevice)
+            {
+                WriteDevice(command);
+                ReadDevice(ref result);
+            }
         }
 
         public double TimeOutmSec
@@ -210,11 +214,11 @@ namespace Agilent.Etms.Drivers.Interfaces
 
         /// <summary>
         /// Joins the parts with single spaces: ("FREQ", 10.5, "MHZ") gives "FREQ 10.5 MHZ". The
-        /// value is formatted in the current culture.
+        /// value has a dot as its decimal separator, whatever the current culture.
         /// </summary>
         public void WriteDevice(string command, double value, string units)
         {
-            WriteDevice(string.Format("{0} {1} {2}", command, value, units));
+            WriteDevice(string.Format(CultureInfo.InvariantCulture, "{0} {1} {2}", command, value, units));
         }
 
         public void WriteDevice(string command, int value, string units)

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
+using System.Threading;
 using Agilent.Apa.MfgTools.MfgUtils;
 using StandInInstrument;
 using Xunit;
@@ -42,27 +44,73 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
         {
             IOSession session = new IOSession(Address);
             StandAloneVisaIO standAlone = new StandAloneVisaIO(Address);
-            foreach (IDirectIO io in new IDirectIO[] { session, standAlone })
+            // A culture with a decimal comma must not reach the instrument's numbers.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
             {
-                double frequency = 0;
-                io.WriteDevice("FREQ", 2.5, "MHZ");
-                io.ReadDevice("FREQ?", ref frequency);
-                Assert.Equal(2.5, frequency);
-
-                int points = 0;
-                io.WriteDevice("SWE:POIN", 40001, "");
-                io.ReadDevice("SWE:POIN?", ref points);
-                Assert.Equal(40001, points);
-
-                double[] levels = null;
-                List<string> fields = new List<string>();
-                io.WriteDevice("LEV", "1.5,,-2", "DBM");
-                io.ReadDevice("LEV?", ref levels);
-                io.ReadDevice("LEV?", ref fields);
-                Assert.Equal(new double[] { 1.5, -2 }, levels);
-                Assert.Equal(new List<string> { "1.5", "-2" }, fields);
+                foreach (IDirectIO io in new IDirectIO[] { session, standAlone })
+                {
+                    ReadTypedValues(io);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
             standAlone.Dispose();
+        }
+
+        private void ReadTypedValues(IDirectIO io)
+        {
+            double frequency = 0;
+            string text = "";
+            io.WriteDevice("FREQ", 2.5, "MHZ");
+            io.ReadDevice("FREQ?", ref text);
+            Assert.Equal("2.5", text);
+            io.ReadDevice("FREQ?", ref frequency);
+            Assert.Equal(2.5, frequency);
+
+            int points = 0;
+            io.WriteDevice("SWE:POIN", 40001, "");
+            io.ReadDevice("SWE:POIN?", ref points);
+            Assert.Equal(40001, points);
+
+            double[] levels = null;
+            List<string> fields = new List<string>();
+            io.WriteDevice("LEV", "1.5,,-2", "DBM");
+            io.ReadDevice("LEV?", ref levels);
+            io.ReadDevice("LEV?", ref fields);
+            Assert.Equal(new double[] { 1.5, -2 }, levels);
+            Assert.Equal(new List<string> { "1.5", "-2" }, fields);
+
+            // Queries from two threads each get their own reply.
+            bool otherAnswered = false;
+            io.WriteDevice("CHAN 1");
+            io.WriteDevice("MARK 2");
+            Thread other = new Thread(() => otherAnswered = QueriesAnswer(io, "CHAN?", "1"));
+            other.Start();
+            bool answered = QueriesAnswer(io, "MARK?", "2");
+            other.Join();
+            Assert.True(answered && otherAnswered);
+        }
+
+        private static bool QueriesAnswer(IDirectIO io, string query, string expected)
+        {
+            bool answered = true;
+            for (int i = 0; i < 300; i++)
+            {
+                string reply = "";
+                try
+                {
+                    io.ReadDevice(query, ref reply);
+                }
+                catch (Exception)
+                {
+                }
+                answered &= reply == expected;
+            }
+            return answered;
         }
 
         [Fact]
@@ -84,6 +132,11 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
             session.ReadDevice("FREQ?", ref frequency);
             Assert.Equal(0, frequency);
             Assert.Equal("0", session.Read());
+            Assert.Equal(Encoding.ASCII.GetBytes("0"), session.ReadBytes(4));
+
+            // The first write may be the one that turns simulation mode on.
+            new IOSession().WriteDevice("FREQ 1 HZ");
+            new IOSession().WriteBytes(Encoding.ASCII.GetBytes("FREQ 1 HZ\n"));
         }
 
         [Fact]
@@ -98,6 +151,11 @@ namespace Agilent.Etms.Drivers.Interfaces.Tests
             Assert.StartsWith("Error occured when reading device", ex.Message);
             Assert.IsType<TimeoutException>(ex.InnerException);
             Assert.Throws<TimeoutException>(() => session.Read());
+
+            // A binary read that times out leaves replies ending at the terminator again.
+            Assert.Throws<TimeoutException>(() => session.ReadBytes(8));
+            session.ReadDevice("*IDN?", ref reply);
+            Assert.Equal(ScpiInstrument.Identity, reply);
         }
 
         [Fact]
