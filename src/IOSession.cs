@@ -274,7 +274,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 			
 		public void Write(string command)
 		{
-			int y = 0;
+			int lockedCount = 0;
 			int retval;
 			// don't write to instruments in sim mode
 			if(mSimMode)
@@ -282,7 +282,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 				return;
 			} // in sim mode don't talk...
 
-			y = 0;
+			lockedCount = 0;
 			if (TryGetConnected()) 
 			{
 				// Connect may only now have turned simulation mode on.
@@ -320,9 +320,9 @@ namespace Agilent.Etms.Drivers.Interfaces
 					{
 						// A locked resource is retried after a one-second pause; the fourth lock
 						// in a row throws, so at most three retries.
-						y++;
+						lockedCount++;
 
-						if (y == 4)
+						if (lockedCount == 4)
 						{
 							throw new Exception("VISA VI_ERROR_RSRC_LOCKED has persised after 3 retries ...Aborting");
 						}
@@ -335,7 +335,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 					{
 						throw new Exception(string.Format("An error ({0}) occurred during a VISA write.", retval));
 					}
-				} while (retval != visa32.VI_SUCCESS && y < 4);
+				} while (retval != visa32.VI_SUCCESS && lockedCount < 4);
 			} 
 			else 
 			{
@@ -346,7 +346,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 	
 		public string Read()
 		{
-			int y = 0;
+			int lockedCount = 0;
 			int retval;
 			int count;
 			// Simulation mode gets through here even without a connection, because Connect marks
@@ -356,7 +356,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 				throw new Exception(string.Format("Can not connect to instrument at {0}", DeviceAddress));
 			}
 
-			y = 0;
+			lockedCount = 0;
 			// Each read gets a 1000000-byte buffer; longer replies are cut at that length.
 			byte[] byteMsg = new byte[1000000];
 
@@ -389,10 +389,10 @@ namespace Agilent.Etms.Drivers.Interfaces
 					// we need to catch viRsrcLocked exception and retry
 					else if (retval == visa32.VI_ERROR_RSRC_LOCKED) 
 					{
-						y++;
+						lockedCount++;
 					
 						// break out after 3 retries...
-						if (y == 4) 
+						if (lockedCount == 4) 
 						{
 							throw new Exception("VISA VI_ERROR_RSRC_LOCKED has persised after 3 retries ...Aborting");
 						}
@@ -405,7 +405,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 					{
 						throw new Exception("An error occurred during a VISA read.");
 					}
-				} while (retval == visa32.VI_ERROR_RSRC_LOCKED && y < 4);
+				} while (retval == visa32.VI_ERROR_RSRC_LOCKED && lockedCount < 4);
 
 				// Bytes beyond ASCII do not come through unchanged.
 				ASCIIEncoding encoding = new System.Text.ASCIIEncoding();
@@ -457,7 +457,7 @@ namespace Agilent.Etms.Drivers.Interfaces
 			visa32.viSetAttribute(mVisaSession, visa32.VI_ATTR_TERMCHAR_EN, 0);
 			int retval = visa32.viRead(mVisaSession, byteMsg, length, out bufferOut);
 			// set terminaton on again (default), before any error is thrown
-			visa32.viSetAttribute(mVisaSession, visa32.VI_ATTR_TERMCHAR_EN, 1);
+			visa32.viSetAttribute(mVisaSession, visa32.VI_ATTR_TERMCHAR_EN, visa32.VI_TRUE);
 
 			if (retval == visa32.VI_ERROR_CONN_LOST) 
 				{
